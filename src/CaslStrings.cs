@@ -2,7 +2,6 @@ using System;
 using System.Threading;
 using System.Globalization;
 using System.Resources;
-using System.Reflection;
 
 namespace HandlersStrings
 {
@@ -34,8 +33,7 @@ namespace HandlersStrings
 			}
 			try
 			{
-				Assembly assem = this.GetType().Assembly;
-				this.rmStrings = new ResourceManager("HandlersStrings.Resources.string", assem);
+				this.rmStrings = new ResourceManager("HandlersStrings.Resources.string", this.GetType().Assembly);
 			}
 			catch (Exception)
 			{
